@@ -2,6 +2,7 @@ using DllName;
 using Microsoft.Win32;
 using Microsoft.Win32.SafeHandles;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -122,12 +123,12 @@ namespace PW3360Downloader3
 			this.radioButton3.Name = "radioButton3";
 			this.radioButton3.TabStop = true;
 			this.radioButton3.UseVisualStyleBackColor = true;
-			this.radioButton3.MouseClick += this.radioButton3_MouseClick;
+			this.radioButton3.MouseClick += this.radioButton1_MouseClick;
 			componentResourceManager.ApplyResources(this.radioButton4, "radioButton4");
 			this.radioButton4.Name = "radioButton4";
 			this.radioButton4.TabStop = true;
 			this.radioButton4.UseVisualStyleBackColor = true;
-			this.radioButton4.MouseClick += this.radioButton4_MouseClick;
+			this.radioButton4.MouseClick += this.radioButton2_MouseClick;
 			this.groupBox2.Controls.Add(this.radioButton3);
 			this.groupBox2.Controls.Add(this.radioButton4);
 			componentResourceManager.ApplyResources(this.groupBox2, "groupBox2");
@@ -292,6 +293,130 @@ namespace PW3360Downloader3
 		{
 			// SelectedIndex is -1 when nothing is selected, and that value is stored as is.
 			Module1.targetNum = this.comboConNum.SelectedIndex;
+		}
+
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			this.comboConNum.Items.Clear();
+			this.comboConNum.Items.AddRange(Module1.address);
+			this.comboConNum.SelectedIndex = Module1.targetNum;
+			this.radioButton4.Checked = Module1.conn_type == 1;
+		}
+
+		// Lists the logger's SD card root.
+		private void ConnButt()
+		{
+			this.treeView2.Nodes.Clear();
+			this.label4.Text = "";
+			this.label5.Text = "";
+			try
+			{
+				this.AddEntries(this.treeView2.Nodes, "");
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
+		}
+
+		private void AddEntries(TreeNodeCollection nodes, string folder)
+		{
+			string[] kinds = { ".SET", ".CSV", ".BMP", ".WUI", ".HRM" };
+			foreach (string[] entry in Link.ListFolder(folder))
+			{
+				int kind = Array.IndexOf(kinds, Path.GetExtension(entry[0]).ToUpper());
+				int icon = entry[1] == "<DIR>" ? 0 : (kind < 0 ? 6 : kind + 1);
+				TreeNode node = nodes.Add(entry[0], entry[0], icon, icon);
+				node.Tag = entry;
+				if (icon == 0)
+				{
+					// Stands in the folder until it is expanded and listed.
+					node.Nodes.Add("");
+				}
+			}
+		}
+
+		private void treeView2_BeforeExpand(object sender, TreeViewCancelEventArgs e)
+		{
+			if (e.Node.Nodes.Count == 1 && e.Node.Nodes[0].Tag == null)
+			{
+				e.Node.Nodes.Clear();
+				try
+				{
+					this.AddEntries(e.Node.Nodes, e.Node.FullPath);
+				}
+				catch (Exception ex)
+				{
+					MessageBox.Show(ex.Message);
+				}
+			}
+		}
+
+		private void treeView2_AfterSelect(object sender, TreeViewEventArgs e)
+		{
+			string[] entry = (string[])e.Node.Tag;
+			this.label4.Text = entry[0];
+			this.label5.Text = entry[1] + "  " + entry[2];
+		}
+
+		// Copies the selected file, or the selected folder with all below it, into a folder of the PC.
+		private void DownStart()
+		{
+			TreeNode node = this.treeView2.SelectedNode;
+			if (node == null)
+			{
+				MessageBox.Show("Select a file or folder to download.");
+				return;
+			}
+			if (this.folderBrowserDialog1.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			string message = "Download complete.";
+			this.CompoFalse();
+			try
+			{
+				List<string[]> files = new List<string[]>();
+				this.CollectFiles(node.FullPath, (string[])node.Tag, this.folderBrowserDialog1.SelectedPath, files);
+				this.ver = new Progress(files.Count);
+				this.ver.Show(this);
+				for (int i = 0; i < files.Count; i++)
+				{
+					this.ver.SetFile(i, files[i][0]);
+					File.WriteAllBytes(files[i][1], Link.ReadFile(files[i][0]));
+				}
+			}
+			catch (Exception ex)
+			{
+				message = ex.Message;
+			}
+			finally
+			{
+				if (this.ver != null)
+				{
+					this.ver.Close();
+					this.ver = null;
+				}
+				this.CompoTrue();
+			}
+			MessageBox.Show(message);
+		}
+
+		// Adds the files under an entry as pairs of their path on the logger and on the PC, making
+		// the folders on the PC.
+		private void CollectFiles(string path, string[] entry, string pcFolder, List<string[]> files)
+		{
+			string pcPath = Path.Combine(pcFolder, entry[0]);
+			if (entry[1] != "<DIR>")
+			{
+				files.Add(new string[] { path, pcPath });
+				return;
+			}
+			Directory.CreateDirectory(pcPath);
+			foreach (string[] inner in Link.ListFolder(path))
+			{
+				this.CollectFiles(path + "/" + inner[0], inner, pcPath, files);
+			}
 		}
 	}
 }

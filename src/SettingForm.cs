@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using DllName;
 
 namespace PW3360Downloader3
 {
@@ -2248,7 +2253,7 @@ namespace PW3360Downloader3
 		///本体設定読込動作
 		/// </summary>
 		//本体設定を読込ボタンを押したとき
-		private void buttonGetSetup_Click(object sender, System.EventArgs e)
+		public virtual void buttonGetSetup_Click(object sender, System.EventArgs e)
 		{
 			if(buttonProcessing != true)
 			{
@@ -2880,6 +2885,357 @@ namespace PW3360Downloader3
 				// read is in progress does not refresh the file list.
 				buttonProcessing = true;
 			    AddSetFile();
+			}
+		}
+
+		private void SettingForm_Load(object sender, System.EventArgs e)
+		{
+			// Every list starts on its first entry, the wiring first so that its rules run.
+			foreach (Control control in SettingControls())
+			{
+				ComboBox combo = control as ComboBox;
+				if (combo != null && combo.SelectedIndex < 0 && combo.Items.Count > 0)
+				{
+					combo.SelectedIndex = 0;
+				}
+			}
+			comboConNum.Items.Clear();
+			comboConNum.Items.AddRange(Module1.address);
+			comboConNum.SelectedIndex = Module1.targetNum;
+			Application.Idle += Application_Idle;
+			FormClosed += delegate { Application.Idle -= Application_Idle; };
+			NumericRepeatStops = new NumericUpDown[] { numericRepeatStopH, numericRepeatStopM };
+			NumericTimers = new NumericUpDown[] { numericTimerH, numericTimerM, numericTimerS };
+			foreach (NumericUpDown numeric in NumericRepeatStops)
+			{
+				numeric.Leave += NumericRepeatStops_Leave;
+			}
+			foreach (NumericUpDown numeric in NumericTimers)
+			{
+				numeric.Leave += NumericTimers_Leave;
+			}
+		}
+
+		//結線を選択したとき
+		private void comboWiring_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			// 1P2W measures channel 1 only; the x3, +I, 3P3W3M and 3P4W wirings all three; the
+			// others (x2, single-phase three-wire, 3P3W2M) channels 1 and 2.
+			string wiring = comboWiring.Text;
+			int channels = 2;
+			if(wiring == "1P2W")
+			{
+				channels = 1;
+			}
+			else if(wiring.Contains("x3") || wiring.Contains("+I") || wiring.StartsWith("3P3W3M") || wiring.StartsWith("3P4W"))
+			{
+				channels = 3;
+			}
+			if(channels > 1)
+			{
+				I2True();
+			}
+			else
+			{
+				I2False();
+			}
+			if(channels > 2)
+			{
+				I3True();
+			}
+			else
+			{
+				I3False();
+			}
+
+			//項目メニューを入力チャンネルに合わせて作り直す
+			ComboBox[] menus = { comboSelect1, comboSelect2, comboSelect3, comboSelect4, comboTrend };
+			string[] before = Array.ConvertAll(menus, menu => menu.Text);
+			foreach (ComboBox menu in menus)
+			{
+				menu.Items.Clear();
+				foreach (string item in new string[] { "U", "I", "P", "Q", "S" })
+				{
+					for (int ch = 1; ch <= channels; ch++)
+					{
+						menu.Items.Add(item + ch);
+					}
+				}
+				if(channels > 1)
+				{
+					menu.Items.AddRange(new object[] { "P", "Q", "S" });
+				}
+				menu.Items.Add("Freq");
+			}
+			comboOperation_SelectedIndexChanged(sender, e);
+			for (int i = 0; i < menus.Length; i++)
+			{
+				menus[i].SelectedIndex = Math.Max(menus[i].Items.IndexOf(before[i]), 0);
+			}
+		}
+
+		// Each sensor's ranges, in the order of the sensor lists.
+		private static readonly string[][] SensorRanges = {
+			new string[] { "5A", "10A", "20A", "50A" },
+			new string[] { "10A", "20A", "50A", "100A" },
+			new string[] { "20A", "50A", "100A", "200A" },
+			new string[] { "50A", "100A", "200A", "500A" },
+			new string[] { "100A", "200A", "500A", "1kA" },
+			new string[] { "100A", "200A", "400A" },
+			new string[] { "500A", "1kA", "5kA" },
+			new string[] { "500mA", "1A", "2A", "5A" },
+			new string[] { "400mA", "1A", "2A", "4A" },
+			new string[] { "50mA", "100mA", "200mA", "500mA" } };
+
+		//センサに合わせて入力レンジを設定する（同じレンジがあればそのまま）
+		private void IrangeSet(ComboBox comboSensor, ComboBox comboRange)
+		{
+			string before = comboRange.Text;
+			comboRange.Items.Clear();
+			comboRange.Items.AddRange(SensorRanges[comboSensor.SelectedIndex]);
+			comboRange.SelectedIndex = Math.Max(comboRange.Items.IndexOf(before), 0);
+		}
+
+		//記録開始方法を選択したとき
+		private void comboMethod1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			//開始時間と開始日付をｅｎａｂｌｅにする
+			dateTimeStartY.Enabled = comboMethod1.SelectedIndex == 1;
+			dateTimeStartH.Enabled = comboMethod1.SelectedIndex == 1;
+
+			//記録時間帯をｅｎａｂｌｅにする
+			numericRepeatStartH.Enabled = comboMethod1.SelectedIndex == 3;
+			numericRepeatStartM.Enabled = comboMethod1.SelectedIndex == 3;
+			dateTimeZoneStartY.Enabled = comboMethod1.SelectedIndex == 3;
+		}
+
+		//保存先を選択したとき（ファイル名はSDカードのみ）
+		private void comboMedia_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			comboFname.Enabled = comboMedia.SelectedIndex == 0;
+			textFname.Enabled = comboMedia.SelectedIndex == 0 && comboFname.SelectedIndex == 1;
+		}
+
+		//開始・終了日時を現在時刻より前にしない
+		private void SetBefTime()
+		{
+			DateTime now = DateTime.Now;
+			DateTimePicker[] pickers = { dateTimeStartY, dateTimeStartH, dateTimeStopY, dateTimeStopH };
+			for (int i = 0; i < pickers.Length; i += 2)
+			{
+				if(pickers[i].Value.Date + pickers[i + 1].Value.TimeOfDay < now)
+				{
+					pickers[i].Value = now.Date;
+					pickers[i + 1].Value = now;
+				}
+			}
+		}
+
+		private const string ClockFormat = "yyyy/MM/dd HH:mm:ss";
+
+		// The settings the logger holds, in the order they are applied: the wiring first, since it
+		// rebuilds the menus, and each sensor before its range. A setting's header is its control's
+		// name in capitals, less combo, numeric or dateTime: comboWiring is :WIRING, textFname
+		// :TEXTFNAME.
+		private Control[] SettingControls()
+		{
+			return new Control[] {
+				comboWiring, comboOperation, comboFreq, comboVTsel, numericVT,
+				comboSensor1, comboSensor2, comboSensor3, comboIrange1, comboIrange2, comboIrange3,
+				comboCTsel1, comboCTsel2, comboCTsel3, numericCT1, numericCT2, numericCT3,
+				comboThd, comboSelect1, comboSelect2, comboSelect3, comboSelect4, comboTrend, comboDemand,
+				comboHarmGraph1, comboHarmGraph2, comboHarmList1, comboHarmList2, comboHarmList3,
+				comboMedia, comboInterval, comboItem1, comboCopy, comboWave, comboFname, textFname,
+				comboMethod1, dateTimeStartY, dateTimeStartH, numericRepeatStartH, numericRepeatStartM, dateTimeZoneStartY,
+				comboMethod2, dateTimeStopY, dateTimeStopH, numericTimerH, numericTimerM, numericTimerS,
+				numericRepeatStopH, numericRepeatStopM, dateTimeZoneStopY, comboTimeZoneFolder,
+				comboBeep, comboBack, comboPhase, comboColor, comboLanguage, comboNavi,
+				comboPfilter, numericPscale, comboPsubunit, textPunit, comboPrate, numericBillscale, textBill };
+		}
+
+		private static string Header(Control control)
+		{
+			return Regex.Replace(control.Name, "^(combo|numeric|dateTime)", "").ToUpper();
+		}
+
+		// Every setting as its ":<HEADER> <value>" line.
+		private List<string> SettingLines()
+		{
+			List<string> lines = new List<string>();
+			foreach (Control control in SettingControls())
+			{
+				string value = control.Text;
+				if(control is NumericUpDown)
+				{
+					value = ((NumericUpDown)control).Value.ToString(CultureInfo.InvariantCulture);
+				}
+				else if(control is DateTimePicker)
+				{
+					value = ((DateTimePicker)control).Value.ToString(ClockFormat, CultureInfo.InvariantCulture);
+				}
+				lines.Add(":" + Header(control) + " " + value);
+			}
+			return lines;
+		}
+
+		// Sets every setting to valueOf(its header), in the table's order; a null value, or one
+		// that a list does not hold, leaves the setting as it is.
+		private void ApplySettings(Func<string, string> valueOf)
+		{
+			foreach (Control control in SettingControls())
+			{
+				string value = valueOf(Header(control));
+				if(value == null)
+				{
+					continue;
+				}
+				if(control is NumericUpDown)
+				{
+					((NumericUpDown)control).Value = decimal.Parse(value, CultureInfo.InvariantCulture);
+				}
+				else if(control is DateTimePicker)
+				{
+					((DateTimePicker)control).Value = DateTime.ParseExact(value, ClockFormat, CultureInfo.InvariantCulture);
+				}
+				else if(control is ComboBox)
+				{
+					int index = ((ComboBox)control).Items.IndexOf(value);
+					if(index >= 0)
+					{
+						((ComboBox)control).SelectedIndex = index;
+					}
+				}
+				else
+				{
+					control.Text = value;
+				}
+			}
+		}
+
+		// Sets the form from the ":<HEADER> <value>" lines of a settings file.
+		private void ReadSetLines(string[] lines)
+		{
+			Dictionary<string, string> values = new Dictionary<string, string>();
+			foreach (string line in lines)
+			{
+				int space = line.IndexOf(' ');
+				if(line.StartsWith(":") && space > 0)
+				{
+					values[line.Substring(1, space - 1)] = line.Substring(space + 1).TrimEnd('\r');
+				}
+			}
+			ApplySettings(header => values.ContainsKey(header) ? values[header] : null);
+		}
+
+		//本体設定読込
+		public virtual void GetSetup()
+		{
+			try
+			{
+				ApplySettings(header => Link.Command(":" + header + "?"));
+				string[] idn = Link.Command("*IDN?").Split(',');
+				textSerial.Text = idn[1];
+				textVersion.Text = idn[2];
+				DateTime clock = DateTime.ParseExact(Link.Command(":CLOCK?"), ClockFormat, CultureInfo.InvariantCulture);
+				dateTimeClockY.Value = clock;
+				dateTimeClockH.Value = clock;
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
+		}
+
+		//本体に設定を送信
+		private void buttonSendSet_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				foreach (string line in SettingLines())
+				{
+					Link.Command(line);
+				}
+				DateTime clock = checkPCtime.Checked ? DateTime.Now : dateTimeClockY.Value.Date + dateTimeClockH.Value.TimeOfDay;
+				if(checkClock.Checked || checkPCtime.Checked)
+				{
+					Link.Command(":CLOCK " + clock.ToString(ClockFormat, CultureInfo.InvariantCulture));
+				}
+				MessageBox.Show("Settings sent.");
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
+		}
+
+		//設定ファイルをPCに作成
+		private void buttonMakeSetFile_Click(object sender, System.EventArgs e)
+		{
+			string name = checkAutoName.Checked ? DateTime.Now.ToString("MMddHHmm") : textSetFileWrite.Text;
+			if(name == "")
+			{
+				MessageBox.Show("Enter a file name.");
+				return;
+			}
+			saveFileDialog1.FileName = name + ".SET";
+			if(saveFileDialog1.ShowDialog() == DialogResult.OK)
+			{
+				File.WriteAllText(saveFileDialog1.FileName, string.Join("\r\n", SettingLines().ToArray()) + "\r\n");
+			}
+		}
+
+		//本体のSETTINGフォルダの設定ファイル一覧
+		private void AddSetFile()
+		{
+			comboSetFile.Items.Clear();
+			try
+			{
+				foreach (string[] entry in Link.ListFolder("SETTING"))
+				{
+					if(entry[0].ToUpper().EndsWith(".SET"))
+					{
+						comboSetFile.Items.Add(entry[0]);
+					}
+				}
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
+		}
+
+		//設定ファイルを読込（本体のファイル、選択がなければPCのファイル）
+		private void buttonReadSetFile_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				if(comboSetFile.SelectedIndex >= 0)
+				{
+					ReadSetLines(Encoding.ASCII.GetString(Link.ReadFile("SETTING/" + comboSetFile.Text)).Split('\n'));
+				}
+				else if(openFileDialog1.ShowDialog() == DialogResult.OK)
+				{
+					ReadSetLines(File.ReadAllLines(openFileDialog1.FileName));
+				}
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
+		}
+
+		//記録の開始・停止
+		private void buttonStartStop_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				bool recording = Link.Command(":STATE?") == "RUN";
+				Link.Command(recording ? ":STOP" : ":START");
+				buttonStartStop.Text = recording ? "Start" : "Stop";
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 	}

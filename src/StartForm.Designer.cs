@@ -1063,6 +1063,7 @@ namespace PW3360Downloader3 {
       CheckBox[] checkBox = new CheckBox[] { checkConnect0, checkConnect1, checkConnect2, checkConnect3, checkConnect4, checkConnect5, checkConnect6, checkConnect7 };
       for (int p = 0, loopTo2 = checkBox.Length - 1; p <= loopTo2; p++)
         checkBox[p].CheckedChanged += new System.EventHandler(checkConnects_CheckedChanged);
+      SetAddressRows(checkBox);
     }
 
     private void TextNames_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e) {
