@@ -106,6 +106,7 @@ namespace PW3360Downloader3.Tests
 
 		private readonly Timer timer = new Timer();
 
+		// Dialogs answered and not closed yet; Mono shows a common dialog's same form again.
 		private readonly List<Form> answered = new List<Form>();
 
 		public Dialogs()
@@ -118,6 +119,7 @@ namespace PW3360Downloader3.Tests
 					if (form.Modal && !this.answered.Contains(form))
 					{
 						this.answered.Add(form);
+						form.VisibleChanged += delegate { this.answered.Remove(form); };
 						FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 						this.Seen.Add(message != null ? (string)message.GetValue(form) : Texts(form));
 						Accept(form).PerformClick();
