@@ -83,9 +83,9 @@ namespace PW3360Downloader3 {
       }
       AddModel();
       RefreshConfig();
-      form.Show(this);
       this.Enabled = false;
       this.ShowInTaskbar = false;
+      form.Show(this);
     }
 
     // Mono's RefreshSection keeps the config file as it was read first; dropping that copy lets
