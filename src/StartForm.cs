@@ -71,6 +71,7 @@ namespace PW3360Downloader3 {
         addresses.Add(serialPort1.PortName);
       }
       Module1.address = addresses.ToArray();
+      Module1.serialPort = serialPort1;
       Module1.targetNum = 0;
       return true;
     }
@@ -91,8 +92,9 @@ namespace PW3360Downloader3 {
     // Mono's RefreshSection keeps the config file as it was read first; dropping that copy lets
     // the next read see what was saved, as RefreshSection does elsewhere.
     static void RefreshConfig() {
-      object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-      FieldInfo cached = system.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance);
+      FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+      object system = configSystem == null ? null : configSystem.GetValue(null);
+      FieldInfo cached = system == null ? null : system.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance);
       if (cached != null)
         cached.SetValue(system, null);
     }
@@ -142,7 +144,6 @@ namespace PW3360Downloader3 {
     }
 
     private void checkUSB_CheckedChanged(System.Object sender, System.EventArgs e) {
-      Module1.serialPort = serialPort1;
       Module1.conn_type = checkUSB.Checked ? 1 : 0;
       if (checkUSB.Checked) {
         comboPort_Enter(sender, e);

@@ -187,7 +187,7 @@ namespace PW3360Downloader3.Tests
 		}
 
 		[Test]
-		public void UsbHandsTheSerialPortToTheLink()
+		public void UsbRunsTheLinkOverTheSerialPort()
 		{
 			StartForm start = new StartForm();
 			start.Show();
@@ -195,6 +195,12 @@ namespace PW3360Downloader3.Tests
 			// Finding the port needs WMI, which Mono does not have.
 			Assert.Catch(() => usb.Checked = true);
 			Assert.AreEqual(1, Module1.conn_type);
+			using (Dialogs dialogs = new Dialogs())
+			{
+				Get<Button>(start, "buttonSendCommand").PerformClick();
+				// The link opens the main window's port, COM4, which this machine has not.
+				Assert.AreEqual(new[] { "No such file or directory" }, dialogs.Seen);
+			}
 			Assert.AreSame(start.serialPort1, Module1.serialPort);
 			usb.Checked = false;
 			Assert.AreEqual(0, Module1.conn_type);
