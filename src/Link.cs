@@ -30,7 +30,7 @@ namespace DllName
 		// Sends a command and returns its reply line as it came.
 		public static string Exchange(string command)
 		{
-			try
+			return ClosedOnFailure(() =>
 			{
 				Stream stream = Open();
 				byte[] line = Encoding.ASCII.GetBytes(command + "\r\n");
@@ -41,26 +41,37 @@ namespace DllName
 					reply.Append((char)b);
 				}
 				return reply.ToString().TrimEnd('\r');
-			}
-			catch
-			{
-				// A link that failed part way is out of step: the next exchange connects again.
-				Module1.closesocket(Module1.sock);
-				throw;
-			}
+			});
 		}
 
 		// Reads a file's bytes: the reply "#<n>" is followed by exactly n bytes.
 		public static byte[] ReadFile(string path)
 		{
 			string head = Command(":FILE:DATA? " + path);
-			byte[] data = new byte[int.Parse(head.Substring(1))];
-			Stream stream = Open();
-			for (int got = 0; got < data.Length; got++)
+			return ClosedOnFailure(() =>
 			{
-				data[got] = (byte)ReadByte(stream);
+				byte[] data = new byte[int.Parse(head.Substring(1))];
+				Stream stream = Open();
+				for (int got = 0; got < data.Length; got++)
+				{
+					data[got] = (byte)ReadByte(stream);
+				}
+				return data;
+			});
+		}
+
+		// A link that failed part way is out of step: it is closed, so the next exchange connects again.
+		private static T ClosedOnFailure<T>(Func<T> exchange)
+		{
+			try
+			{
+				return exchange();
 			}
-			return data;
+			catch
+			{
+				Module1.closesocket(Module1.sock);
+				throw;
+			}
 		}
 
 		// The entries of a folder on the logger, each as its name, size (<DIR> for a folder) and date.
