@@ -2867,12 +2867,12 @@ namespace PW3360Downloader3
 			var ax = dateTimeClockY.Value;
 			DateTime tb,tc;
 			// The picker allows years up to 2100, but the clock year is held to 2079 with month
-			// and day kept, so 2085-03-14 becomes 2079-03-14.
+			// and day kept, so 2085-03-14 becomes 2079-03-14 (February 29 becomes February 28).
 			if(int.Parse(ax.ToString("yyyy")) > 2079)
 			{
 				tc = dateTimeClockY.Value;
 				tb = dateTimeClockY.Value;
-				dateTimeClockY.Text = "2079" + "-" + tb.ToString("MM") + "-"+ tc.ToString("dd");
+				dateTimeClockY.Text = "2079" + "-" + tb.ToString("MM") + "-"+ Math.Min(tc.Day, DateTime.DaysInMonth(2079, tc.Month)).ToString("00");
 			}
 		}
 

@@ -1031,7 +1031,7 @@ namespace PW3360Downloader3 {
         while (enumerator.MoveNext()) {
           var entity = enumerator.Current;
           var aName = (string)((System.Management.ManagementObject)entity).GetPropertyValue("Name");
-          if (aName.IndexOf("BRILAVEL") >= 0) {
+          if (aName != null && aName.IndexOf("BRILAVEL") >= 0) {
             labelCOM.Text = aName;
           }
         }
