@@ -1040,16 +1040,13 @@ namespace PW3360Downloader3 {
 
     private void StartForm_Load(System.Object sender, System.EventArgs e) {
       string[] addressKey = new string[] { "Address0", "Address1", "Address2", "Address3", "Address4", "Address5", "Address6", "Address7" };
-      var address0 = new string[] { "", "", "", "", "", "", "", "" };
-      var cn0 = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
-      {
-        var withBlock = System.Configuration.ConfigurationSettings.AppSettings;
-        for (int i = 0, loopTo = address0.Length - 1; i <= loopTo; i++)
-          address0[i] = withBlock[addressKey[i]];
-      }
-      for (int i = 0, loopTo1 = address0.Length - 1; i <= loopTo1; i++) {
-        if (!string.IsNullOrEmpty(address0[i])) {
-          comboIPHistory.Items.Add(address0[i]);
+      var history = new string[] { "", "", "", "", "", "", "", "" };
+      var appSettings = System.Configuration.ConfigurationSettings.AppSettings;
+      for (int i = 0, loopTo = history.Length - 1; i <= loopTo; i++)
+        history[i] = appSettings[addressKey[i]];
+      for (int i = 0, loopTo1 = history.Length - 1; i <= loopTo1; i++) {
+        if (!string.IsNullOrEmpty(history[i])) {
+          comboIPHistory.Items.Add(history[i]);
         }
       }
 
@@ -1131,71 +1128,62 @@ namespace PW3360Downloader3 {
       string strAddress = new string(anAddress);
       string[] configKey = new string[] { "Address0", "Address1", "Address2", "Address3", "Address4", "Address5", "Address6", "Address7" };
       string[] configValue = new string[] { "", "", "", "", "", "", "", "" };
-      string[] address0 = new string[] { "", "", "", "", "", "", "", "" };
-      {
-        var withBlock = System.Configuration.ConfigurationSettings.AppSettings;
-        configValue[0] = withBlock[configKey[0]];
-        configValue[1] = withBlock[configKey[1]];
-        configValue[2] = withBlock[configKey[2]];
-        configValue[3] = withBlock[configKey[3]];
-        configValue[4] = withBlock[configKey[4]];
-        configValue[5] = withBlock[configKey[5]];
-        configValue[6] = withBlock[configKey[6]];
-        configValue[7] = withBlock[configKey[7]];
-      }
+      string[] history = new string[] { "", "", "", "", "", "", "", "" };
+      var appSettings = System.Configuration.ConfigurationSettings.AppSettings;
+      configValue[0] = appSettings[configKey[0]];
+      configValue[1] = appSettings[configKey[1]];
+      configValue[2] = appSettings[configKey[2]];
+      configValue[3] = appSettings[configKey[3]];
+      configValue[4] = appSettings[configKey[4]];
+      configValue[5] = appSettings[configKey[5]];
+      configValue[6] = appSettings[configKey[6]];
+      configValue[7] = appSettings[configKey[7]];
 
-      var cn0 = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
+      var config = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
       int i;
-      System.Configuration.Configuration _config6 = cn0;
-      var _with7 = _config6.AppSettings.Settings;
+      var settings = config.AppSettings.Settings;
       var loopTo = configKey.Length - 1;
       for (i = 0; i <= loopTo; i++)
-        _with7.Remove(configKey[i]);
-      _with7.Add(configKey[0], strAddress);
+        settings.Remove(configKey[i]);
+      settings.Add(configKey[0], strAddress);
 
       short hisCount;
-      address0[0] = strAddress;
+      history[0] = strAddress;
       hisCount = 1;
 
 
-      var loopTo1 = address0.Length - 1;
+      var loopTo1 = history.Length - 1;
       for (i = 0; i <= loopTo1; i++) {
-        if (!SearchEqualStr(configValue[i], address0) & !string.IsNullOrEmpty(configValue[i])) {
-          var _with8 = _config6;
-          _with8.AppSettings.Settings.Add(configKey[hisCount], configValue[i]);
-          address0[hisCount] = configValue[i];
+        if (!SearchEqualStr(configValue[i], history) & !string.IsNullOrEmpty(configValue[i])) {
+          config.AppSettings.Settings.Add(configKey[hisCount], configValue[i]);
+          history[hisCount] = configValue[i];
           hisCount += 1;
         }
-        if (hisCount >= address0.Length) {
+        if (hisCount >= history.Length) {
           break;
         }
       }
-      var _with9 = _config6;
-      _with9.Save(System.Configuration.ConfigurationSaveMode.Modified);
+      config.Save(System.Configuration.ConfigurationSaveMode.Modified);
       System.Configuration.ConfigurationManager.RefreshSection("appSettings");
       comboIPHistory.Items.Clear();
       for (i = 0; i <= loopTo1; i++) {
-        if (!string.IsNullOrEmpty(address0[i])) {
-          comboIPHistory.Items.Add(address0[i]);
+        if (!string.IsNullOrEmpty(history[i])) {
+          comboIPHistory.Items.Add(history[i]);
         }
       }
     }
 
     void AddModel() {
-      bool checkModel = true;
-      var sect1 = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
-      {
-        var withBlock = sect1;
-        withBlock.AppSettings.Settings.Remove("Model");
-        if (radioButton3360.Checked == checkModel) {
-          withBlock.AppSettings.Settings.Add("Model", "3360");
-        }
-        else {
-          withBlock.AppSettings.Settings.Add("Model", "3365");
-        }
-        withBlock.Save(System.Configuration.ConfigurationSaveMode.Modified);
-        System.Configuration.ConfigurationManager.RefreshSection("appSettings");
+      var config = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
+      config.AppSettings.Settings.Remove("Model");
+      if (radioButton3360.Checked) {
+        config.AppSettings.Settings.Add("Model", "3360");
       }
+      else {
+        config.AppSettings.Settings.Add("Model", "3365");
+      }
+      config.Save(System.Configuration.ConfigurationSaveMode.Modified);
+      System.Configuration.ConfigurationManager.RefreshSection("appSettings");
     }
 
     bool SearchEqualStr(string aTarget, string[] aStrArray) {
