@@ -1025,12 +1025,11 @@ namespace PW3360Downloader3 {
     }
 
     private void comboPort_Enter(System.Object sender, System.EventArgs e) {
-      string[] aSerialList = System.IO.Ports.SerialPort.GetPortNames();
       var pnpClass = new System.Management.ManagementClass("Win32_PnPEntity");
       using (var enumerator = pnpClass.GetInstances().GetEnumerator()) {
         while (enumerator.MoveNext()) {
           var entity = enumerator.Current;
-          var aName = (string)((System.Management.ManagementObject)entity).GetPropertyValue("Name");
+          var aName = (string)entity.GetPropertyValue("Name");
           if (aName != null && aName.IndexOf("BRILAVEL") >= 0) {
             labelCOM.Text = aName;
           }
@@ -1042,9 +1041,9 @@ namespace PW3360Downloader3 {
       string[] addressKey = new string[] { "Address0", "Address1", "Address2", "Address3", "Address4", "Address5", "Address6", "Address7" };
       var history = new string[] { "", "", "", "", "", "", "", "" };
       var appSettings = System.Configuration.ConfigurationSettings.AppSettings;
-      for (int i = 0, loopTo = history.Length - 1; i <= loopTo; i++)
+      for (int i = 0; i < history.Length; i++)
         history[i] = appSettings[addressKey[i]];
-      for (int i = 0, loopTo1 = history.Length - 1; i <= loopTo1; i++) {
+      for (int i = 0; i < history.Length; i++) {
         if (!string.IsNullOrEmpty(history[i])) {
           comboIPHistory.Items.Add(history[i]);
         }
@@ -1058,16 +1057,16 @@ namespace PW3360Downloader3 {
       }
 
       CheckBox[] checkBox = new CheckBox[] { checkConnect0, checkConnect1, checkConnect2, checkConnect3, checkConnect4, checkConnect5, checkConnect6, checkConnect7 };
-      for (int p = 0, loopTo2 = checkBox.Length - 1; p <= loopTo2; p++)
+      for (int p = 0; p < checkBox.Length; p++)
         checkBox[p].CheckedChanged += new System.EventHandler(checkConnects_CheckedChanged);
       SetAddressRows(checkBox);
     }
 
     private void TextNames_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e) {
-      if (e.KeyChar < 48 | 57 < e.KeyChar) {
-        if (e.KeyChar < 65 | 90 < e.KeyChar) {
-          if (e.KeyChar < 97 | 122 < e.KeyChar) {
-            if ((((e.KeyChar != 8) & (e.KeyChar != 64)) & (e.KeyChar != 95)) & (e.KeyChar != 40) & (e.KeyChar != 41)) {
+      if (e.KeyChar < '0' | '9' < e.KeyChar) {
+        if (e.KeyChar < 'A' | 'Z' < e.KeyChar) {
+          if (e.KeyChar < 'a' | 'z' < e.KeyChar) {
+            if ((((e.KeyChar != '\b') & (e.KeyChar != '@')) & (e.KeyChar != '_')) & (e.KeyChar != '(') & (e.KeyChar != ')')) {
               e.Handled = true;
             }
           }
@@ -1080,8 +1079,7 @@ namespace PW3360Downloader3 {
     }
 
     private void radioButton3360_CheckedChanged(System.Object sender, System.EventArgs e) {
-      bool checkResult = true;
-      if (radioButton3360.Checked == checkResult) {
+      if (radioButton3360.Checked) {
         Module1.bodyPort = 3360;
         numericPort.Text = "3360";
       }
@@ -1091,24 +1089,20 @@ namespace PW3360Downloader3 {
       }
     }
 
-    private unsafe short LastCheckNum(ref CheckBox[] checkBox) {
-      bool bChecked = true;
+    private short LastCheckNum(CheckBox[] checkBox) {
       short returnValue = -1;
-      var loopTo = checkBox.Length - 1;
-      for (int i = 0; i <= loopTo; i++) {
-        if (checkBox[i].Checked == bChecked) {
+      for (int i = 0; i < checkBox.Length; i++) {
+        if (checkBox[i].Checked) {
           returnValue = (short)i;
         }
       }
       return returnValue;
     }
 
-    private unsafe short FirstCheckNum(ref CheckBox[] checkBox) {
-      bool bChecked = true;
+    private short FirstCheckNum(CheckBox[] checkBox) {
       short returnValue = -1;
-      var loopTo = checkBox.Length - 1;
-      for (int i = 0; i <= loopTo; i++) {
-        if (checkBox[i].Checked == bChecked) {
+      for (int i = 0; i < checkBox.Length; i++) {
+        if (checkBox[i].Checked) {
           returnValue = (short)i;
           break;
         }
@@ -1116,9 +1110,8 @@ namespace PW3360Downloader3 {
       return returnValue;
     }
 
-    private unsafe short CountCheckNum(ref CheckBox[] checkBox) {
-      var loopTo = checkBox.Length - 1;
-      for (int i = 0; i <= loopTo; i++) {
+    private short CountCheckNum(CheckBox[] checkBox) {
+      for (int i = 0; i < checkBox.Length; i++) {
         bool bChecked = checkBox[i].Checked;
       }
       return 8;
@@ -1142,8 +1135,7 @@ namespace PW3360Downloader3 {
       var config = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
       int i;
       var settings = config.AppSettings.Settings;
-      var loopTo = configKey.Length - 1;
-      for (i = 0; i <= loopTo; i++)
+      for (i = 0; i < configKey.Length; i++)
         settings.Remove(configKey[i]);
       settings.Add(configKey[0], strAddress);
 
@@ -1152,8 +1144,7 @@ namespace PW3360Downloader3 {
       hisCount = 1;
 
 
-      var loopTo1 = history.Length - 1;
-      for (i = 0; i <= loopTo1; i++) {
+      for (i = 0; i < history.Length; i++) {
         if (!SearchEqualStr(configValue[i], history) & !string.IsNullOrEmpty(configValue[i])) {
           config.AppSettings.Settings.Add(configKey[hisCount], configValue[i]);
           history[hisCount] = configValue[i];
@@ -1166,7 +1157,7 @@ namespace PW3360Downloader3 {
       config.Save(System.Configuration.ConfigurationSaveMode.Modified);
       System.Configuration.ConfigurationManager.RefreshSection("appSettings");
       comboIPHistory.Items.Clear();
-      for (i = 0; i <= loopTo1; i++) {
+      for (i = 0; i < history.Length; i++) {
         if (!string.IsNullOrEmpty(history[i])) {
           comboIPHistory.Items.Add(history[i]);
         }
@@ -1188,7 +1179,7 @@ namespace PW3360Downloader3 {
 
     bool SearchEqualStr(string aTarget, string[] aStrArray) {
       bool returnValue = false;
-      for (int i = 0, loopTo = aStrArray.Length - 1; i <= loopTo; i++) {
+      for (int i = 0; i < aStrArray.Length; i++) {
         if (aTarget == aStrArray[i]) {
           returnValue = true;
           break;
@@ -1199,11 +1190,10 @@ namespace PW3360Downloader3 {
 
     private void PortChangeHidden() {
       int portNum = 0;
-      bool bCheckValue = true;
       string[] strLineArry;
       strLineArry = textHost.Text.Split(' ');
       if (string.Compare(strLineArry[0], "PORT", true) == 0 && strLineArry.Length > 1) {
-        if (int.TryParse(strLineArry[1], out portNum) == bCheckValue) {
+        if (int.TryParse(strLineArry[1], out portNum)) {
           Module1.bodyPort = portNum;
           MessageBox.Show("Port Number Changed");
         }
@@ -1211,7 +1201,7 @@ namespace PW3360Downloader3 {
     }
 
     private void textSendCommand_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e) {
-      if (e.KeyChar == (char)13)
+      if (e.KeyChar == '\r')
         ShowHiddenControl();
     }
 

@@ -46,7 +46,7 @@ namespace PW3360Downloader3 {
 
     // Puts an address in the first ticked row, or in row 0 when none is ticked.
     private void SetFirstRow(string address) {
-      int row = Math.Max((int)FirstCheckNum(ref checkConnects), 0);
+      int row = Math.Max((int)FirstCheckNum(checkConnects), 0);
       string[] parts = address.Split('.');
       for (int i = 0; i < 4; i++)
         numericAdress[row * 4 + i].Value = decimal.Parse(parts[i]);
@@ -77,7 +77,7 @@ namespace PW3360Downloader3 {
     }
 
     private unsafe void ShowOwned(Form form) {
-      short row = FirstCheckNum(ref checkConnects);
+      short row = FirstCheckNum(checkConnects);
       if (row >= 0) {
         fixed (byte* anAddress = Encoding.ASCII.GetBytes(RowAddress(row) + "\0"))
           AddHistory((sbyte*)anAddress);
