@@ -74,10 +74,9 @@ namespace PW3360Downloader3
 			{
 				if (disposing)
 				{
-					IContainer container = this.components;
-					if (container != null)
+					if (this.components != null)
 					{
-						container.Dispose();
+						this.components.Dispose();
 					}
 				}
 			}

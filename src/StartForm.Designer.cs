@@ -89,9 +89,8 @@ namespace PW3360Downloader3 {
     }
 
     void DisposeComponents() {
-      System.ComponentModel.IContainer container = this.components;
-      if (container != null) {
-        container.Dispose();
+      if (this.components != null) {
+        this.components.Dispose();
       }
     }
 
@@ -1227,8 +1226,8 @@ namespace PW3360Downloader3 {
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected override void Dispose(bool e) {
-      if (e) {
+    protected override void Dispose(bool disposing) {
+      if (disposing) {
         try {
           this.DisposeComponents();
         }

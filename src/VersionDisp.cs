@@ -40,12 +40,9 @@ namespace PW3360Downloader3
 
 		private void VersionDisp_Load(object sender, EventArgs e)
 		{
-			string productVersion = Application.ProductVersion;
-			_ = Application.ProductName;
-			_ = Application.CompanyName;
 			// Appends to the designer text so the label keeps its prefix. Load runs once per
 			// instance, so the version is not appended twice.
-			this.labelVersion.Text += productVersion;
+			this.labelVersion.Text += Application.ProductVersion;
 		}
 
 		private void button1_Click(object sender, EventArgs e)
@@ -60,10 +57,9 @@ namespace PW3360Downloader3
 			{
 				if (disposing)
 				{
-					Container container = this.components;
-					if (container != null)
+					if (this.components != null)
 					{
-						container.Dispose();
+						this.components.Dispose();
 					}
 				}
 			}
