@@ -2864,15 +2864,12 @@ namespace PW3360Downloader3
 		//本体時計時間の最大設定
 		private void dateTimeClockY_Leave(object sender, System.EventArgs e)
 		{
-			var ax = dateTimeClockY.Value;
-			DateTime tb,tc;
+			DateTime clock = dateTimeClockY.Value;
 			// The picker allows years up to 2100, but the clock year is held to 2079 with month
 			// and day kept, so 2085-03-14 becomes 2079-03-14 (February 29 becomes February 28).
-			if(int.Parse(ax.ToString("yyyy")) > 2079)
+			if(int.Parse(clock.ToString("yyyy")) > 2079)
 			{
-				tc = dateTimeClockY.Value;
-				tb = dateTimeClockY.Value;
-				dateTimeClockY.Text = "2079" + "-" + tb.ToString("MM") + "-"+ Math.Min(tc.Day, DateTime.DaysInMonth(2079, tc.Month)).ToString("00");
+				dateTimeClockY.Text = "2079" + "-" + clock.ToString("MM") + "-"+ Math.Min(clock.Day, DateTime.DaysInMonth(2079, clock.Month)).ToString("00");
 			}
 		}
 
