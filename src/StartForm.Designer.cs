@@ -1145,7 +1145,7 @@ namespace PW3360Downloader3 {
 
       for (i = 0; i < history.Length; i++) {
         if (!SearchEqualStr(configValue[i], history) & !string.IsNullOrEmpty(configValue[i])) {
-          config.AppSettings.Settings.Add(configKey[hisCount], configValue[i]);
+          settings.Add(configKey[hisCount], configValue[i]);
           history[hisCount] = configValue[i];
           hisCount += 1;
         }
